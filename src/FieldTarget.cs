@@ -1,0 +1,7 @@
+/// <summary>
+/// Kinds of level goal the game defines.
+/// </summary>
+public enum FieldTarget
+{
+    Score, Timer, Jelly
+}

@@ -1,0 +1,7 @@
+public enum Side
+{
+    /// <summary>
+    /// Null is the first member, so it is the default value.
+    /// </summary>
+    Null, Top, Bottom, Right, Left, TopRight, TopLeft, BottomRight, BottomLeft
+}

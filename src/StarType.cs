@@ -1,0 +1,7 @@
+/// <summary>
+/// Three star ratings, lowest first.
+/// </summary>
+public enum StarType
+{
+    First, Second, Third
+}
